@@ -6,14 +6,9 @@ using AMS.Common.Screen;
 using DevExpress.XtraEditors;
 using DevExpress.Utils;
 using AMS.Controls;
-using AMS.Common.Controls;
 using DevExpress.XtraGrid.Columns;
-using FAF.Controls.Activex;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Card;
 
-using FAF.Enum;
-using FAF.Service;
 
 namespace PRIDAVIO.Screen
 {

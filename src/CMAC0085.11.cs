@@ -2,12 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using AMS.Common;
-using AMS.Common.Common;
-using AMS.Common.Data;
-using AMS.Common.DataAccess;
-using AMS.Common.Fine;
-using AMS.Common.Message;
-using AMS.Common.Security;
 using AMS.Common.Screen;
 
 namespace PRIDAVIO.Screen

@@ -10,15 +10,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 
-using AMS.Common.Structures;
-using AMS.Common.DATA;
-using AMS.Common.Pages;
 using DevExpress.Utils;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.Drawing;
-using SelectParam = AMS.Common.Structures.SelectParam;
-using UpdateParam = AMS.Common.Structures.UpdateParam;
-using AMS.Common.Service;
 using System.ComponentModel;
 
 namespace PRIDAVIO.Screen

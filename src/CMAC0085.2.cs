@@ -75,7 +75,7 @@ namespace PRIDAVIO.Screen
             거래인증정보.changeSize();
             sb거래인증정보화면.Show();
 
-            _개인사업자여부 = FAF.Common.Utility.Validation.VerifyRRegNo(_ssUser.SHB.IBFSession.CO_REG_NB);
+            _개인사업자여부 = FAF.Common.Utility.Validation.Validator.VerifyRRegNo(_ssUser.SHB.IBFSession.CO_REG_NB);
             // Must run before SetCallApproval, because StartInitData reads lookup제도.EditValue,
             // which StartInitControl fills.
             this.StartInitControl();
@@ -192,6 +192,7 @@ namespace PRIDAVIO.Screen
             this.Load += new EventHandler(CMAC0085_Load);
             //제도변경 이벤트
             this.lookup제도.EditValueChanged += new EventHandler(Lookup제도_EditValueChanged);
+            this.btn조회.Click += new EventHandler(this.Btn조회_Click);
 
             this.btn_db상품추가.Click += new EventHandler(this.btn상품추가DB_Click);
             this.btn_dc상품추가.Click += new EventHandler(this.btn상품추가DC_Click);
@@ -709,7 +710,7 @@ namespace PRIDAVIO.Screen
             }
             DataTable dtRtnTable = new DataTable();
 
-            FAF.Common.Utility.DataHelper.DataTable_AddColumns(dtRtnTable, new string[] { "CODE_NAME", "CODE_START", "COM_SUBMIT_GBN", "BASE_CD", "YSTR_CHG_YN", "COM_DPOS_TYPE_CD", "CHOI_CD", "SUM_IN_YN", "SUM_YPOS_UPD_YN", "SUM_YUN_SET_YN" });
+            FAF.Common.Utility.DataHelper.DataTable_AddColumns(dtRtnTable, new string[] { "CODE_NAME", "CODE_START", "COM_SUBMIT_GBN", "BASE_CD", "YSTR_CHG_YN", "COM_DPOS_TYPE_CD", "CHOI_CD", "SUM_IN_YN", "SUM_YPOS_UPD_YN", "SUM_YUN_SET_YN", "CODE", "CODE2" });
 
             for (int i = 0; i < dtSource.Rows.Count; i++)
             {
@@ -732,6 +733,8 @@ namespace PRIDAVIO.Screen
                     drow["SUM_IN_YN"] = dtSource.Rows[i]["SUM_IN_YN"].ToString();
                     drow["SUM_YPOS_UPD_YN"] = dtSource.Rows[i]["SUM_YPOS_UPD_YN"].ToString();
                     drow["SUM_YUN_SET_YN"] = dtSource.Rows[i]["SUM_YUN_SET_YN"].ToString();
+                    drow["CODE"] = dtSource.Rows[i]["CHOI_CD"].ToString();
+                    drow["CODE2"] = dtSource.Rows[i]["COM_DPOS_TYPE_CD"].ToString();
 
                     dtRtnTable.Rows.Add(drow);
                 }
@@ -760,6 +763,8 @@ namespace PRIDAVIO.Screen
             this.lookup제도.Properties.Columns[7].Visible = false;
             this.lookup제도.Properties.Columns[8].Visible = false;
             this.lookup제도.Properties.Columns[9].Visible = false;
+            this.lookup제도.Properties.Columns[10].Visible = false;
+            this.lookup제도.Properties.Columns[11].Visible = false;
             this.lookup제도.Properties.ShowHeader = false;
             this.lookup제도.Properties.ShowFooter = false;
 

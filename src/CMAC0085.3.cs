@@ -6,11 +6,8 @@ using FAF.Common.Data;
 using AMS.Common.Screen;
 using FAF.Common.Utility;
 using AMS.Controls.Grid;
-using FAF.Controls.FlexGrid;
 using FAF.Screen.Base;
-using AMS.Controls.toast;
 using FAF.Common;
-using AMS.Controls.Grid.FlexCell;
 
 namespace PRIDAVIO.Screen
 {

@@ -4,15 +4,12 @@ using System.Windows.Forms;
 using AMS.Common.Screen;
 using FAF.Common.Data;
 using FAF.Common.Utility.Validation;
-using FAF.Service;
 using AMS.Controls.Grid;
 using App.Resources;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Data;
 

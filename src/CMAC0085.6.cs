@@ -6,16 +6,12 @@ namespace PRIDAVIO.Screen
     using AMS.Controls.Grid;
     using DevExpress.Data;
     using DevExpress.Utils;
-    using DevExpress.XtraEditors.DXErrorProvider;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Base;
-    using DevExpress.XtraGrid.Views.Layout;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.XtraLayout;
-    using DevExpress.XtraLayout.Utils;
     using FAF.Common.Data;
     using FAF.Common.Utility;
     using FAF.Controls;

@@ -1,21 +1,17 @@
 using AMS.Common.Constants;
 using AMS.Common.Interface;
-using AMS.Common.Query;
 using AMS.Common.Screen;
 using AMS.Controls.Grid.Views;
 using App.Resources;
 using DevExpress.Data;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
 using FAF.Common.Data;
-using FAF.Common.Function;
 using FAF.Common.Utility;
 using FAF.Common.Utility.Validation;
 using FAF.Controls.Labels;
@@ -705,10 +701,6 @@ namespace PRIDAVIO.Screen
         }
 
         #region 2. 선택상품정보 flex 제어
-        /// <summary>
-        /// 일괄선택 버튼 클릭
-        /// </summary>
-        bool _chkAllDC1 = true;
 
         #region 2.1 flex DC 제어
 

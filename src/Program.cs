@@ -1,0 +1,26 @@
+using System;
+using System.Windows.Forms;
+using AMS.Common.Menu;
+using AMS.Common.Server;
+using AMS.Common.Session;
+
+namespace PRIDAVIO.Screen
+{
+    /// <summary>
+    /// Plays the shell's part: the server stand-in over its data file, the sample user signed in, the
+    /// application, and this screen opened through the menu manager as the shell's menu opens it.
+    /// </summary>
+    internal static class Program
+    {
+        [STAThread]
+        private static void Main()
+        {
+            Application.EnableVisualStyles();
+            var server = TranServer.Load(TranServer.DefaultDataFile);
+            server.I_SSM.SignIn(SessionUser.FromData(server.Data));
+            var screen = new AMSApplication(server).MenuManager.RunScreen("CMAC0085");
+            if (screen != null && screen.Visible)
+                Application.Run(screen);
+        }
+    }
+}
