@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using AMS.Common.Menu;
+using AMS.Common.Screen;
 using AMS.Common.Server;
 using AMS.Common.Session;
 
@@ -16,6 +17,8 @@ namespace PRIDAVIO.Screen
         private static void Main()
         {
             Application.EnableVisualStyles();
+            // As the shell does, an error escaping a screen's handler is shown and the screen stays open.
+            Application.ThreadException += (sender, e) => AMSFScreen.Ask("Stop", e.Exception.Message);
             var server = TranServer.Load(TranServer.DefaultDataFile);
             server.I_SSM.SignIn(SessionUser.FromData(server.Data));
             var screen = new AMSApplication(server).MenuManager.RunScreen("CMAC0085");
