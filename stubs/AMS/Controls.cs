@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -298,12 +299,8 @@ namespace AMS.Controls.Panels
     {
         readonly Label _text = new Label { Dock = DockStyle.Fill };
         public AMS3StepMsg() { Controls.Add(_text); }
-        public string[] Labels { get; private set; } = new string[0];
-        public void setLabels(string label1, string label2, string label3, string label4, string[] details)
-        {
-            Labels = new[] { label1, label2, label3, label4 };
-            _text.Text = string.Join(Environment.NewLine, Labels) + Environment.NewLine + string.Join(Environment.NewLine, details);
-        }
+        public void setLabels(string label1, string label2, string label3, string label4, string[] details) =>
+            _text.Text = string.Join(Environment.NewLine, new[] { label1, label2, label3, label4 }.Concat(details));
     }
 }
 

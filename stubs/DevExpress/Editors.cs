@@ -49,7 +49,6 @@ namespace DevExpress.XtraEditors.Controls
         public BaseContainerValidateEditorEventArgs(object value) { Value = value; }
         public object Value { get; set; }
         public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; }
     }
 
     public delegate void BaseContainerValidateEditorEventHandler(object sender, BaseContainerValidateEditorEventArgs e);
@@ -96,12 +95,6 @@ namespace DevExpress.XtraEditors
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public LabelAutoSizeMode AutoSizeMode { get; set; }
-    }
-
-    public class BaseEdit : Control, ISupportInitialize
-    {
-        public void BeginInit() { }
-        public void EndInit() { }
     }
 
     public class TextEdit : TextBox, ISupportInitialize

@@ -130,11 +130,9 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption { get; set; }
         public string Name { get; set; }
         public bool Visible { get; set; }
-        public int VisibleIndex { get; set; }
         public int Width { get; set; }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public RepositoryItem ColumnEdit { get; set; }
         public ColumnView View { get; internal set; }
@@ -340,7 +338,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void RaiseRowCellClick(RowCellClickEventArgs e) => RowCellClick?.Invoke(this, e);
         internal void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
         internal void RaiseValidatingEditor(BaseContainerValidateEditorEventArgs e) => ValidatingEditor?.Invoke(this, e);
-        protected void RaiseCustomRowCellEdit(CustomRowCellEditEventArgs e) => CustomRowCellEdit?.Invoke(this, e);
     }
 }
 
@@ -385,7 +382,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public List<GridBand> Bands { get; } = new List<GridBand>();
         public int BandPanelRowHeight { get; set; }
         public event BandHeaderCustomDrawEventHandler CustomDrawBandHeader;
-        protected void RaiseCustomDrawBandHeader(BandHeaderCustomDrawEventArgs e) => CustomDrawBandHeader?.Invoke(this, e);
 
         /// <summary>What lies under a point of the grid: a band header, over the column of that field.</summary>
         public ViewInfo.BandedGridHitInfo CalcHitInfo(Point point)
