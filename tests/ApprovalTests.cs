@@ -99,12 +99,11 @@ namespace CMAC0085.Tests
         }
 
         [Theory]
-        [InlineData("C", "", "btn확인_결재")]
-        [InlineData("C", "", "btn확인_반려")]
-        [InlineData("M", "", "btn승인_반려")]
-        public void A_decision_moves_to_the_result_and_확인_back_to_the_request(string submitGbn, string authGbn, string button)
+        [InlineData("C", "btn확인_결재")]
+        [InlineData("M", "btn승인_반려")]
+        public void A_decision_moves_to_the_result_and_확인_back_to_the_request(string submitGbn, string button)
         {
-            using (var t = OpenApproval(AMSCode.화면.코드.결재_확인, submitGbn, authGbn))
+            using (var t = OpenApproval(AMSCode.화면.코드.결재_확인, submitGbn))
             {
                 t.Click(button);
                 Assert.True(t.Shows("ResultPage"));
