@@ -3,7 +3,6 @@
 // stand-in's own values, chosen to meet the data and the code that reads them).
 using System;
 using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using AMS.Common.Interface;

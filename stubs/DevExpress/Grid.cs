@@ -194,18 +194,19 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int RowCount => Data?.Count ?? 0;
 
-        public object GetRowCellValue(int rowHandle, string fieldName)
+        /// <summary>The row the view shows at that handle, when it has that field.</summary>
+        DataRowView Row(int rowHandle, string fieldName)
         {
             var data = Data;
-            if (data == null || rowHandle < 0 || rowHandle >= data.Count || !data.Table.Columns.Contains(fieldName)) return null;
-            return data[rowHandle][fieldName];
+            return data == null || rowHandle < 0 || rowHandle >= data.Count || !data.Table.Columns.Contains(fieldName) ? null : data[rowHandle];
         }
+
+        public object GetRowCellValue(int rowHandle, string fieldName) => Row(rowHandle, fieldName)?[fieldName];
 
         public void SetRowCellValue(int rowHandle, string fieldName, object value)
         {
-            var data = Data;
-            if (data == null || rowHandle < 0 || rowHandle >= data.Count || !data.Table.Columns.Contains(fieldName)) return;
-            data[rowHandle][fieldName] = value ?? DBNull.Value;
+            var row = Row(rowHandle, fieldName);
+            if (row != null) row[fieldName] = value ?? DBNull.Value;
         }
 
         public int FocusedRowHandle => GridControl?.CurrentCell?.RowIndex ?? -1;
