@@ -22,8 +22,10 @@ namespace PRIDAVIO.Screen
             var server = TranServer.Load(TranServer.DefaultDataFile);
             server.I_SSM.SignIn(SessionUser.FromData(server.Data));
             var screen = new AMSApplication(server).MenuManager.RunScreen("CMAC0085");
-            if (screen != null && screen.Visible)
-                Application.Run(screen);
+            // Under Mono an error raised on the way of a key press escapes the message loop instead: shown the same way, the loop goes on.
+            while (screen != null && screen.Visible)
+                try { Application.Run(screen); }
+                catch (Exception ex) { AMSFScreen.Ask("Stop", ex.Message); }
         }
     }
 }
