@@ -769,7 +769,7 @@ namespace PRIDAVIO.Screen
             // 
             // gridBand39
             // 
-            this.gridBand39.Caption = "보험료";
+            this.gridBand39.Caption = "상품명";
             this.gridBand39.Columns.Add(this.bandedGridColumn33);
             this.gridBand39.Name =  "gridBand39";
             this.gridBand39.VisibleIndex = 1;
@@ -779,8 +779,8 @@ namespace PRIDAVIO.Screen
             // 
             this.bandedGridColumn33.AppearanceCell.Options.UseTextOptions = true;
             this.bandedGridColumn33.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.bandedGridColumn33.Caption = "보험료";
-            this.bandedGridColumn33.FieldName = "보험료";
+            this.bandedGridColumn33.Caption = "상품명";
+            this.bandedGridColumn33.FieldName = "상품명";
             this.bandedGridColumn33.Name =  "bandedGridColumn33";
             this.bandedGridColumn33.Visible = true;
             this.bandedGridColumn33.Width = 100;

@@ -192,7 +192,6 @@ namespace PRIDAVIO.Screen
             this.Load += new EventHandler(CMAC0085_Load);
             //제도변경 이벤트
             this.lookup제도.EditValueChanged += new EventHandler(Lookup제도_EditValueChanged);
-            this.btn조회.Click += new EventHandler(this.Btn조회_Click);
 
             this.btn_db상품추가.Click += new EventHandler(this.btn상품추가DB_Click);
             this.btn_dc상품추가.Click += new EventHandler(this.btn상품추가DC_Click);
@@ -424,14 +423,14 @@ namespace PRIDAVIO.Screen
                     {
                         if (sPageGubun == "조회_확인")
                         {
-                            if (this.목록조회("결과화면"))
+                            if (!this.목록조회("결과화면"))
                             {
                                 return -1;
                             }
                         }
                         else
                         {
-                            if (this.목록조회("R_DISPLAY"))
+                            if (!this.목록조회("R_DISPLAY"))
                             {
                                 return -1;
                             }

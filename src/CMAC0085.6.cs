@@ -38,7 +38,7 @@ namespace PRIDAVIO.Screen
         /// </summary>
         private void get상품조회()
         {
-            if (lookup제도.EditValue.ToString() == "")
+            if (lookup제도.EditValue == null || lookup제도.EditValue.ToString() == "")
             {
                 base.MessageBoxStop("제도를 선택해 주세요.");
                 return;
@@ -324,7 +324,7 @@ namespace PRIDAVIO.Screen
         /// </summary>
         private bool 입력값유효성검사()
         {
-            if (lookup제도.EditValue.ToString() == "")
+            if (lookup제도.EditValue == null || lookup제도.EditValue.ToString() == "")
             {
                 base.MessageBoxStop("제도를 선택해 주세요.");
                 return false;
@@ -543,8 +543,8 @@ namespace PRIDAVIO.Screen
         private void del상품(AMSGeneralGrid grid, int idx, string jedo)
         {
             // Deletes the checked rows from the DB grid when jedo is "1", and from the DC grid
-            // otherwise. It refuses the whole deletion if any kept row is a protected product
-            // group.
+            // otherwise. It refuses the whole deletion if any checked, kept row is a protected
+            // product group.
             if (grid == null || grid.DataTable.Rows.Count <= 0)
             {
                 base.MessageBoxStop("데이터가 없습니다.");
@@ -553,9 +553,9 @@ namespace PRIDAVIO.Screen
 
             DataTable dt = grid.DataTable.Copy();
             // The filter is applied to a copy, so the grid's own view is not filtered. dtFilter
-            // holds only rows with DEL_YN 'N'.
+            // holds only checked rows with DEL_YN 'N'.
             dt.DefaultView.RowFilter = "DEL_YN = 'N'";
-            dt.Select("Chk_YN = '1'");
+            dt.DefaultView.RowFilter += " AND Chk_YN = 'Y'";
             DataTable dtFilter = dt.DefaultView.ToTable();
 
             if (dtFilter == null || dtFilter.Rows.Count == 0)

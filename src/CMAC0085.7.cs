@@ -47,7 +47,7 @@ namespace PRIDAVIO.Screen
             }
 
             // 제도 구분 확인
-            if (((lookup제도.EditValue).ToString()) == ResourceStrings.틯())
+            if (lookup제도.EditValue == null || ((lookup제도.EditValue).ToString()) == ResourceStrings.틯())
             {
                 // The plan lookup must hold a value, since several of its column values are read
                 // below with ToString.

@@ -47,6 +47,16 @@ namespace CMAC0085.Tests
             }
         }
 
+        [Theory]
+        [InlineData("")]
+        [InlineData("조회_확인")]
+        public void A_list_that_does_not_load_is_reported_as_not_done(string page)
+        {
+            // The list's service is named by a hidden string, so the server does not serve it.
+            using (var t = OpenApproval(AMSCode.화면.코드.결재_확인, "C"))
+                Assert.Equal(-1, ((PRIDAVIO.Screen.CMAC0085)t.Screen).ctrl결재컨트롤_call("R_DISPLAY", page, "C"));
+        }
+
         [Fact]
         public void Back_closes_the_screen_and_opens_the_caller()
         {

@@ -51,7 +51,8 @@ namespace CMAC0085.Tests
         [Fact]
         public void Deleting_removes_the_checked_DC_products()
         {
-            using (var t = QueryDcPlan())
+            // An unchecked product of a protected group stays and does not block the deletion.
+            using (var t = QueryDcPlan(data => data.Tables[DcLineup].Rows[1]["PRODGRP_Check"] = "3"))
             {
                 t.Click("btn_dc상품삭제");
                 Assert.Equal(new[] { "다라 글로벌 주식형펀드" }, DcRows(t).Rows.Cast<DataRow>().Select(r => r["PRDT_NM"]));
@@ -62,7 +63,8 @@ namespace CMAC0085.Tests
         [Theory]
         [InlineData("no rows", "Stop: 데이터가 없습니다.")]
         [InlineData("all deleted", "Stop: 삭제할 상품을 선택해 주세요!")]
-        [InlineData("protected", "Stop: [다라 주식부]의 상품군은 삭제 하실 수\r\n없습니다.")]
+        [InlineData("none checked", "Stop: 삭제할 상품을 선택해 주세요!")]
+        [InlineData("protected", "Stop: [가나 예금부]의 상품군은 삭제 하실 수\r\n없습니다.")]
         public void Deleting_is_refused(string lineup, string message)
         {
             Action<DataSet> change = data =>
@@ -71,7 +73,8 @@ namespace CMAC0085.Tests
                 if (lineup == "no rows") table.Rows.Clear();
                 foreach (DataRow row in table.Rows)
                     if (lineup == "all deleted") row["DEL_YN"] = "Y";
-                    else if (lineup == "protected" && (string)row["INST_CD"] == "00002") row["PRODGRP_Check"] = "3";
+                    else if (lineup == "none checked") row["Chk_YN"] = "0";
+                    else if (lineup == "protected" && (string)row["INST_CD"] == "00001") row["PRODGRP_Check"] = "3";
             };
             using (var t = QueryDcPlan(change))
             {
@@ -80,6 +83,23 @@ namespace CMAC0085.Tests
                 t.Click("btn_dc상품삭제");
                 Assert.Equal(new[] { message }, t.Asked);
                 Assert.Equal(before, DcRows(t).Rows.Count);
+            }
+        }
+
+        [Theory]
+        [InlineData("btn조회", "Stop: 제도를 선택해 주세요.")]
+        [InlineData("btn실행", "Stop: 제도를 선택해 주세요.")]
+        [InlineData("btn_dc상품추가", null)]
+        public void Without_a_chosen_plan_a_step_stops_with_a_message(string button, string message)
+        {
+            using (var t = QueryDcPlan())
+            {
+                t.Get<AMSLookUpEdit>("lookup제도").EditValue = null;
+                t.Asked.Clear();
+                t.Click(button);
+                // The add button's message is a hidden string.
+                Assert.StartsWith("Stop: ", Assert.Single(t.Asked));
+                if (message != null) Assert.Equal(message, t.Asked[0]);
             }
         }
     }
